@@ -310,7 +310,12 @@ namespace Ultimate_Video_Converter.My {
                         MyWpfExtension.MyWindows.s_WindowBeingCreated = new System.Collections.Hashtable();
                     }
                     MyWpfExtension.MyWindows.s_WindowBeingCreated.Add(typeof(T), null);
-                    return new T();
+                    try {
+                        return new T();
+                    }
+                    finally {
+                        MyWpfExtension.MyWindows.s_WindowBeingCreated.Remove(typeof(T));
+                    }
                 }
                 else {
                     return Instance;
