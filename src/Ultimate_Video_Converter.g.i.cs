@@ -15,7 +15,7 @@ namespace Ultimate_Video_Converter.My {
         
         internal static global::Ultimate_Video_Converter.Application Application {
             get {
-                return ((global::Ultimate_Video_Converter.Application)((object)global::System.Windows.Application.Current));
+                return ((global::Ultimate_Video_Converter.Application)(global::System.Windows.Application.Current));
             }
         }
         
@@ -334,7 +334,7 @@ namespace Ultimate_Video_Converter.My {
             
             [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
             public override bool Equals(object o) {
-                return base.Equals(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(o));
+                return base.Equals(o);
             }
             
             [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
